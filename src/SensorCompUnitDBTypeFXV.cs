@@ -11,7 +11,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.S
         /// Each address array holds one entry per channel, indexed 0 to 3. Every array must keep
         /// four entries in the same channel order.
         /// </summary>
-        public SensorCompUnitDBTypeFXV() : base()
+        public SensorCompUnitDBTypeFXV()
         {
 
             // Operation constant value.
